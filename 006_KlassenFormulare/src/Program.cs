@@ -1,0 +1,18 @@
+namespace KlassenFormulare
+{
+    internal static class Program
+    {
+        /// <summary>
+        ///  The main entry point for the application.
+        /// </summary>
+        [STAThread]
+        static void Main()
+        {
+            // To customize application configuration such as set high DPI settings or default font,
+            // see https://aka.ms/applicationconfiguration.
+            ApplicationConfiguration.Initialize();
+            // Closing Form1 ends the message loop, and with it the application.
+            Application.Run(new Form1());
+        }
+    }
+}

@@ -1,0 +1,14 @@
+namespace Tupel;
+
+using System.Windows.Forms;
+
+static class ApplicationConfiguration {
+    /// <summary>
+    ///  Initializes the application configuration.
+    /// </summary>
+    public static void Initialize() {
+        Application.EnableVisualStyles();
+        Application.SetCompatibleTextRenderingDefault(false);
+        Application.SetHighDpiMode(HighDpiMode.SystemAware);
+    }
+}
