@@ -9,6 +9,8 @@ static class ApplicationConfiguration {
     public static void Initialize() {
         Application.EnableVisualStyles();
         Application.SetCompatibleTextRenderingDefault(false);
+#if NETCOREAPP3_0_OR_GREATER
         Application.SetHighDpiMode(HighDpiMode.SystemAware);
+#endif
     }
 }
