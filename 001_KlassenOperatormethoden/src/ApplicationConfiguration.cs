@@ -1,7 +1,7 @@
 namespace KlassenOperatormethoden
 {
     /// <summary>
-    /// Initialize has an empty body, so calling it changes no settings.
+    /// Initialize sets visual styles and text rendering before the first form is created.
     /// </summary>
     internal static class ApplicationConfiguration
     {
@@ -10,6 +10,11 @@ namespace KlassenOperatormethoden
         /// </summary>
         public static void Initialize()
         {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+#if NETCOREAPP3_0_OR_GREATER
+            Application.SetHighDpiMode(HighDpiMode.SystemAware);
+#endif
         }
     }
 }

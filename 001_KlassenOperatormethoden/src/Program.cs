@@ -3,8 +3,7 @@ using System;
 namespace KlassenOperatormethoden
 {
     /// <summary>
-    /// Main only calls ApplicationConfiguration.Initialize, whose body is empty, so no window is
-    /// shown.
+    /// Main configures the application, then shows Form1 until it is closed.
     /// </summary>
     internal static class Program
     {
@@ -17,6 +16,7 @@ namespace KlassenOperatormethoden
             // To customize application configuration such as set high DPI settings or default font,
             // see https://aka.ms/applicationconfiguration.
             ApplicationConfiguration.Initialize();
+            Application.Run(new Form1());
         }
     }
 }
