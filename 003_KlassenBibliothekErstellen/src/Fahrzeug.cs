@@ -2,14 +2,16 @@ namespace KlassenBibliothekErstellen
 {
     public class Fahrzeug : System.ComponentModel.Component
     {
+        private int geschwindigkeit;
+
         public void Beschleunigen(int wert)
         {
-            
+            geschwindigkeit += wert;
         }
 
         public override string ToString()
         {
-            return "";
+            return "Geschwindigkeit: " + geschwindigkeit;
         }
 
         /// <summary>
