@@ -1,3 +1,4 @@
+using System.Reflection;
 using KlassenFormulare;
 using Xunit;
 
@@ -28,6 +29,20 @@ namespace Tests
 
             Assert.Equal("Hallo", imUnterformular);
             Assert.Equal("Welt", form.tx);
+        }
+
+        [Fact]
+        public void GetippterTextBleibtNachFensterwechsel()
+        {
+            using var form = new Form1();
+            form.Show();
+            form.Controls["TxtHaupt"].Text = "Hallo";
+            // Xvfb has no window manager to move the focus: the return to the window is raised
+            // as Windows raises it.
+            typeof(Form).GetMethod("OnActivated", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(form, new object[] { EventArgs.Empty });
+
+            Assert.Equal("Hallo", form.Controls["TxtHaupt"].Text);
         }
     }
 }

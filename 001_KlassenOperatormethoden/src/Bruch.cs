@@ -63,12 +63,13 @@ namespace KlassenOperatormethoden
 
         public override bool Equals(object o)
         {
-            return base.Equals(o);
+            return o is Bruch b && this == b;
         }
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            // Equal fractions have the same quotient, so 1/2 and 2/4 share a hash.
+            return ((double)Zaehler / Nenner).GetHashCode();
         }
     }
 }

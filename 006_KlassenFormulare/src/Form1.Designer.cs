@@ -55,6 +55,7 @@ namespace KlassenFormulare
             TxtHaupt.Name = "TxtHaupt";
             TxtHaupt.Size = new Size(200, 27);
             TxtHaupt.TabIndex = 2;
+            TxtHaupt.TextChanged += TxtHaupt_TextChanged;
             // 
             // Form1
             // 

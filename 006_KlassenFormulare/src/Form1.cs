@@ -21,8 +21,14 @@ namespace KlassenFormulare
         {
             // Form2's Load reads tx, so store it first.
             tx = TxtHaupt.Text;
-            Form2 form2 = new Form2(this);
+            using Form2 form2 = new Form2(this);
             form2.ShowDialog();
+        }
+
+        private void TxtHaupt_TextChanged(object sender, EventArgs e)
+        {
+            // Keeps tx in step with what the user types, so Activated shows it back unchanged.
+            tx = TxtHaupt.Text;
         }
 
         private void CmdEndeUnter_Click(object sender, EventArgs e)
