@@ -47,7 +47,7 @@ namespace KlassenFormulare
             CmdEndeHaupt.TabIndex = 1;
             CmdEndeHaupt.Text = "Ende Hauptformular";
             CmdEndeHaupt.UseVisualStyleBackColor = true;
-            CmdEndeHaupt.Click += CmdEndeUnter_Click;
+            CmdEndeHaupt.Click += CmdEndeHaupt_Click;
             // 
             // TxtHaupt
             // 

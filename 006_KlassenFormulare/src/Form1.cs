@@ -31,7 +31,7 @@ namespace KlassenFormulare
             tx = TxtHaupt.Text;
         }
 
-        private void CmdEndeUnter_Click(object sender, EventArgs e)
+        private void CmdEndeHaupt_Click(object sender, EventArgs e)
         {
             this.Close();
         }

@@ -43,7 +43,7 @@ namespace KlassenFormulare
             CmdEndeUnter.TabIndex = 5;
             CmdEndeUnter.Text = "Ende Unterformular";
             CmdEndeUnter.UseVisualStyleBackColor = true;
-            CmdEndeUnter.Click += CmdEndeUnter_Click_1;
+            CmdEndeUnter.Click += CmdEndeUnter_Click;
             // 
             // Form2
             // 

@@ -16,7 +16,7 @@ namespace KlassenFormulare
             TxtUnter.Text = formHaupt.tx;
         }
 
-        private void CmdEndeUnter_Click_1(object sender, EventArgs e)
+        private void CmdEndeUnter_Click(object sender, EventArgs e)
         {
             // Written back only through this button; closing with the title-bar X leaves tx
             // unchanged.
