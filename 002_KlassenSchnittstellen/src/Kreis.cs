@@ -16,18 +16,15 @@ namespace KlassenSchnittstellen
         /// </summary>
         public object Clone()
         {
-            Kreis k = new Kreis()
+            return new Kreis()
             { Name = this.Name, pos_x = this.pos_x };
-            return k;
         }
 
         public override string ToString()
         {
-            string _s;
             // The output spans two lines: name, then x-position.
-            _s = "Name: " + Name + ", " + Environment.NewLine + "x-Position: " +
+            return "Name: " + Name + ", " + Environment.NewLine + "x-Position: " +
             pos_x;
-            return _s;
         }
     }
 }
