@@ -134,7 +134,6 @@ namespace StringEinfuegen
         private Label LblAnzeige;
         private Label LblEinfuegen;
         private Label LblPosition;
-        private TextBox textBox3;
         private Button CmdEinfuegen;
         private NumericUpDown NumPosition;
 
