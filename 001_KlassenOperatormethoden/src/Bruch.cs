@@ -42,7 +42,7 @@ namespace KlassenOperatormethoden
         {
             Bruch b = new Bruch();
             // Same common denominator as addition: 1/2 - 1/3 gives 1/6.
-            b.Zaehler = b1.Zaehler * b2.Nenner - b2.Zaehler * b1.Nenner; ;
+            b.Zaehler = b1.Zaehler * b2.Nenner - b2.Zaehler * b1.Nenner;
             b.Nenner = b1.Nenner * b2.Nenner;
             return b;
         }
@@ -52,8 +52,7 @@ namespace KlassenOperatormethoden
         {
             // Equal when the cross-multiplied difference is zero, so unreduced forms match: 1/2 ==
             // 2/4 because 1*4 - 2*2 = 0.
-            Bruch b = b1 - b2;
-            return b.Zaehler == 0;
+            return (b1 - b2).Zaehler == 0;
         }
 
         public static bool operator != (Bruch b1, Bruch b2)
